@@ -1,0 +1,9 @@
+using System.Speech.AudioFormat;
+
+internal interface ICountSource
+{
+    /// <summary>
+    /// Implementers return the current count on each call.
+    /// </summary>
+    int GetCount();
+}

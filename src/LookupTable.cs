@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Windows;
+
+internal sealed class LookupTable
+{
+	/// <summary>
+	/// This field is never assigned in this class, so it stays null until other code sets it.
+	/// </summary>
+	internal static Dictionary<string, int> StringIndexes;
+}

@@ -1,0 +1,115 @@
+using System.ServiceModel;
+
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>, ITtsPort
+{
+    public PageServiceClient()
+    {
+    }
+
+    public PageServiceClient(string endpointConfigurationName)
+        :
+            base(endpointConfigurationName)
+    {
+    }
+
+    public PageServiceClient(string endpointConfigurationName, string remoteAddress)
+        :
+            base(endpointConfigurationName, remoteAddress)
+    {
+    }
+
+    public PageServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress)
+        :
+            base(endpointConfigurationName, remoteAddress)
+    {
+    }
+
+    public PageServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
+        :
+            base(binding, remoteAddress)
+    {
+    }
+
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    GetConversionStatusResponse ITtsPort.GetConversionStatus(GetConversionStatusRequest request)
+    {
+        return base.Channel.GetConversionStatus(request);
+    }
+
+    public string[] Find(string ipAddress, string option, int processNumber)
+    {
+        GetConversionStatusRequest inValue = new GetConversionStatusRequest();
+        inValue.ipAddress = ipAddress;
+        inValue.option = option;
+        inValue.processNumber = processNumber;
+        GetConversionStatusResponse retVal = ((ITtsPort)(this)).GetConversionStatus(inValue);
+        return retVal.GetConversionStatusResult;
+    }
+
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    ConvertSimpleResponse ITtsPort.ConvertSimple(ConvertSimpleRequest request)
+    {
+        return base.Channel.ConvertSimple(request);
+    }
+
+    public string[] Find(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName)
+    {
+        ConvertSimpleRequest inValue = new ConvertSimpleRequest();
+        inValue.bank = bank;
+        inValue.profile = profile;
+        inValue.iDMake = iDMake;
+        inValue.iDModel = iDModel;
+        inValue.idClass = idClass;
+        inValue.idCategory = idCategory;
+        inValue.categoryName = categoryName;
+        ConvertSimpleResponse retVal = ((ITtsPort)(this)).ConvertSimple(inValue);
+        return retVal.ConvertSimpleResult;
+    }
+
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    ConvertSsmlResponse ITtsPort.ConvertSsml(ConvertSsmlRequest request)
+    {
+        return base.Channel.ConvertSsml(request);
+    }
+
+    public string[] Find(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName, bool resolved)
+    {
+        ConvertSsmlRequest inValue = new ConvertSsmlRequest();
+        inValue.bank = bank;
+        inValue.profile = profile;
+        inValue.iDMake = iDMake;
+        inValue.iDModel = iDModel;
+        inValue.idClass = idClass;
+        inValue.idCategory = idCategory;
+        inValue.categoryName = categoryName;
+        inValue.resolved = resolved;
+        ConvertSsmlResponse retVal = ((ITtsPort)(this)).ConvertSsml(inValue);
+        return retVal.ConvertSsmlResult;
+    }
+
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    ConvertTextResponse ITtsPort.ConvertText(ConvertTextRequest request)
+    {
+        return base.Channel.ConvertText(request);
+    }
+
+    public string[] Find(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName, bool resolved, int profileNumber, int performance, int type)
+    {
+        ConvertTextRequest inValue = new ConvertTextRequest();
+        inValue.bank = bank;
+        inValue.profile = profile;
+        inValue.iDMake = iDMake;
+        inValue.iDModel = iDModel;
+        inValue.idClass = idClass;
+        inValue.idCategory = idCategory;
+        inValue.categoryName = categoryName;
+        inValue.resolved = resolved;
+        inValue.profileNumber = profileNumber;
+        inValue.performance = performance;
+        inValue.type = type;
+        ConvertTextResponse retVal = ((ITtsPort)(this)).ConvertText(inValue);
+        return retVal.ConvertTextResult;
+    }
+}
