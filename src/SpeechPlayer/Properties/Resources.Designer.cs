@@ -1,0 +1,38 @@
+namespace SpeechPlayer.Properties {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("SpeechPlayer.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static string ProductName {
+            get {
+                return ResourceManager.GetString("ProductName");
+            }
+        }
+        
+        internal static string ExportRequireFieldsMessage {
+            get {
+                return ResourceManager.GetString("ExportRequireFieldsMessage");
+            }
+        }
+        
+        internal static string ExportFolderMessage {
+            get {
+                return ResourceManager.GetString("ExportFolderMessage");
+            }
+        }
+    }
+}
