@@ -1,5 +1,3 @@
-using System.Speech.AudioFormat;
-
 internal interface ICountSource
 {
     /// <summary>

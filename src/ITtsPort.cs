@@ -1,8 +1,5 @@
-using System;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.Xml.Serialization;
 
 [GeneratedCode("System.ServiceModel", "3.0.0.0")]
 [ServiceContract(Namespace = "https://tts.neospeech.com", ConfigurationName = "com.neospeech.tts.PortType")]

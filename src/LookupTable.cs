@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Windows;
 
 internal sealed class LookupTable
 {

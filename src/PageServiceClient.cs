@@ -1,5 +1,3 @@
-using System.ServiceModel;
-
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>, ITtsPort

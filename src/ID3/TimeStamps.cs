@@ -1,5 +1,3 @@
-using System.Security.Cryptography;
-
 namespace ID3 {
     /// <summary>
     /// Values start at 1, so a default zero value matches neither member.

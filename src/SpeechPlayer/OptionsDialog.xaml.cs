@@ -1,8 +1,6 @@
-using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace SpeechPlayer
 {
