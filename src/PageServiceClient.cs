@@ -36,7 +36,7 @@ public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>
         return base.Channel.GetConversionStatus(request);
     }
 
-    public string[] Find(string ipAddress, string option, int processNumber)
+    public string[] GetConversionStatus(string ipAddress, string option, int processNumber)
     {
         GetConversionStatusRequest inValue = new GetConversionStatusRequest();
         inValue.ipAddress = ipAddress;
@@ -52,7 +52,7 @@ public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>
         return base.Channel.ConvertSimple(request);
     }
 
-    public string[] Find(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName)
+    public string[] ConvertSimple(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName)
     {
         ConvertSimpleRequest inValue = new ConvertSimpleRequest();
         inValue.bank = bank;
@@ -72,7 +72,7 @@ public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>
         return base.Channel.ConvertSsml(request);
     }
 
-    public string[] Find(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName, bool resolved)
+    public string[] ConvertSsml(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName, bool resolved)
     {
         ConvertSsmlRequest inValue = new ConvertSsmlRequest();
         inValue.bank = bank;
@@ -93,7 +93,7 @@ public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>
         return base.Channel.ConvertText(request);
     }
 
-    public string[] Find(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName, bool resolved, int profileNumber, int performance, int type)
+    public string[] ConvertText(string bank, string profile, string iDMake, string iDModel, string idClass, string idCategory, string categoryName, bool resolved, int profileNumber, int performance, int type)
     {
         ConvertTextRequest inValue = new ConvertTextRequest();
         inValue.bank = bank;

@@ -7,19 +7,19 @@ using Xunit;
 public class PageServiceClientTest
 {
     [Fact]
-    public void EachFindOverloadGetsBackTheValuesItSent()
+    public void EachOperationGetsBackTheValuesItSent()
     {
         LetMonoFindTheContract();
         using (var client = new PageServiceClient())
         using (TtsService.Program.Open(client.Endpoint.Address.Uri))
         {
-            Assert.Equal(new[] { "host-a", "status", "7" }, client.Find("host-a", "status", 7));
+            Assert.Equal(new[] { "host-a", "status", "7" }, client.GetConversionStatus("host-a", "status", 7));
             Assert.Equal(new[] { "b", "p", "make", "model", "class", "category", "name" },
-                client.Find("b", "p", "make", "model", "class", "category", "name"));
+                client.ConvertSimple("b", "p", "make", "model", "class", "category", "name"));
             Assert.Equal(new[] { "b", "p", "make", "model", "class", "category", "name", "True" },
-                client.Find("b", "p", "make", "model", "class", "category", "name", true));
+                client.ConvertSsml("b", "p", "make", "model", "class", "category", "name", true));
             Assert.Equal(new[] { "b", "p", "make", "model", "class", "category", "name", "False", "3", "-4", "5" },
-                client.Find("b", "p", "make", "model", "class", "category", "name", false, 3, -4, 5));
+                client.ConvertText("b", "p", "make", "model", "class", "category", "name", false, 3, -4, 5));
         }
     }
 

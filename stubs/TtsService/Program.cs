@@ -2,7 +2,7 @@
 // It hosts the program's own ITtsPort contract with ServiceHost on BasicHttpBinding, at the address
 // of the client endpoint in src/App.config or at the loopback address given as the first argument,
 // until it is stopped. Each operation answers with the values of its request as invariant text,
-// in the order of the parameters of the PageServiceClient.Find overload that sends it.
+// in the order of the parameters of the PageServiceClient method that sends it.
 using System;
 using System.Configuration;
 using System.Globalization;
