@@ -42,8 +42,7 @@ public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>
         inValue.ipAddress = ipAddress;
         inValue.option = option;
         inValue.processNumber = processNumber;
-        GetConversionStatusResponse retVal = ((ITtsPort)(this)).GetConversionStatus(inValue);
-        return retVal.GetConversionStatusResult;
+        return ((ITtsPort)(this)).GetConversionStatus(inValue).GetConversionStatusResult;
     }
 
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -62,8 +61,7 @@ public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>
         inValue.idClass = idClass;
         inValue.idCategory = idCategory;
         inValue.categoryName = categoryName;
-        ConvertSimpleResponse retVal = ((ITtsPort)(this)).ConvertSimple(inValue);
-        return retVal.ConvertSimpleResult;
+        return ((ITtsPort)(this)).ConvertSimple(inValue).ConvertSimpleResult;
     }
 
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -83,8 +81,7 @@ public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>
         inValue.idCategory = idCategory;
         inValue.categoryName = categoryName;
         inValue.resolved = resolved;
-        ConvertSsmlResponse retVal = ((ITtsPort)(this)).ConvertSsml(inValue);
-        return retVal.ConvertSsmlResult;
+        return ((ITtsPort)(this)).ConvertSsml(inValue).ConvertSsmlResult;
     }
 
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -107,7 +104,6 @@ public sealed class PageServiceClient : System.ServiceModel.ClientBase<ITtsPort>
         inValue.profileNumber = profileNumber;
         inValue.performance = performance;
         inValue.type = type;
-        ConvertTextResponse retVal = ((ITtsPort)(this)).ConvertText(inValue);
-        return retVal.ConvertTextResult;
+        return ((ITtsPort)(this)).ConvertText(inValue).ConvertTextResult;
     }
 }

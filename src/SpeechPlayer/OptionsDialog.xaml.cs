@@ -196,10 +196,7 @@ namespace SpeechPlayer
         /// </summary>
         private System.Windows.Forms.IWin32Window GetIWin32Window()
         {
-            var helper = new System.Windows.Interop.WindowInteropHelper(this);
-            var window = new WindowOwner();
-            window.Handle = helper.Handle;
-            return window;
+            return new WindowOwner { Handle = new System.Windows.Interop.WindowInteropHelper(this).Handle };
         }
     }
 }
